@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace TreeViewNodeSpacing
+{
+    public partial class App : Application
+    {
+    }
+}
